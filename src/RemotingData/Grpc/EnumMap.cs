@@ -1,0 +1,41 @@
+/*
+ * Translates the result codes returned by the gRPC server into the application's own LoginResult
+ * and NewUserResult enums. Each member is a switch over the server enum, with one arm per known
+ * code and a discard arm last.
+ */
+using SwBot.Model.Enums;
+using GrpcEnums = SwBot.GrpcServer;
+
+namespace RemotingData.Grpc;
+
+// explicit switch rather than Enum.Parse: keeps the mapping obvious and lets an
+// unknown future enum value degrade to a safe default instead of throwing.
+internal static class EnumMap
+{
+    /// <summary>
+    /// Any code not listed here, including one the server adds later, maps to
+    /// WrongPasswordOrNickname, so callers see a failed login rather than a success.
+    /// </summary>
+    public static LoginResult ToLoginResult(GrpcEnums.LoginResult status) => status switch
+    {
+        GrpcEnums.LoginResult.Success                    => LoginResult.Success,
+        GrpcEnums.LoginResult.WrongPasswordOrNickname    => LoginResult.WrongPasswordOrNickname,
+        GrpcEnums.LoginResult.WrongHardwareId            => LoginResult.WrongHardwareId,
+        GrpcEnums.LoginResult.ExpiredLicense             => LoginResult.ExpiredLicense,
+        GrpcEnums.LoginResult.AlreadyMaxInstanceOpened   => LoginResult.AlreadyMaxInstanceOpened,
+        GrpcEnums.LoginResult.SwBotManagerAlreadyOpened  => LoginResult.SwBotManagerAlreadyOpened,
+        _                                                => LoginResult.WrongPasswordOrNickname,
+    };
+
+    /// <summary>
+    /// Unlisted codes fall back to NicknameAlreadyRegistered, which callers read as a failed
+    /// registration.
+    /// </summary>
+    public static NewUserResult ToNewUserResult(GrpcEnums.NewUserResult result) => result switch
+    {
+        GrpcEnums.NewUserResult.Success                 => NewUserResult.Success,
+        GrpcEnums.NewUserResult.NicknameAlreadyRegistered => NewUserResult.NicknameAlreadyRegistered,
+        GrpcEnums.NewUserResult.TryCreateSecondAccount  => NewUserResult.TryCreateSecondAccount,
+        _                                               => NewUserResult.NicknameAlreadyRegistered,
+    };
+}
