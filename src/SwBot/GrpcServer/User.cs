@@ -67,6 +67,26 @@ public sealed partial class RegisterRequest : pb::IMessage<RegisterRequest>
   /// User info is kept as raw bytes under field four; nothing shown here parses its content.
   /// </summary>
   private pb::ByteString userInfo_ = pb::ByteString.Empty;
+
+  public static pb::MessageParser<RegisterRequest> Parser { get; } = new pb::MessageParser<RegisterRequest>(() => new RegisterRequest());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[0];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public RegisterRequest Clone() => new RegisterRequest(this);
+  public string Nickname { get => nickname_; set => nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string PasswordHash { get => passwordHash_; set => passwordHash_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string HardwareId { get => hardwareId_; set => hardwareId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public pb::ByteString UserInfo { get => userInfo_; set => userInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as RegisterRequest);
+  public bool Equals(RegisterRequest other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(RegisterRequest other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -97,6 +117,24 @@ public sealed partial class RegisterReply : pb::IMessage<RegisterReply>
   /// </summary>
   private global::SwBot.GrpcServer.NewUserResult result_ = global::SwBot.GrpcServer.NewUserResult.Unspecified;
   private string nickname_ = "";
+
+  public static pb::MessageParser<RegisterReply> Parser { get; } = new pb::MessageParser<RegisterReply>(() => new RegisterReply());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[1];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public RegisterReply Clone() => new RegisterReply(this);
+  public global::SwBot.GrpcServer.NewUserResult Result { get => result_; set => result_ = value; }
+  public string Nickname { get => nickname_; set => nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as RegisterReply);
+  public bool Equals(RegisterReply other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(RegisterReply other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -126,6 +164,24 @@ public sealed partial class UserRequest : pb::IMessage<UserRequest>
   /// </summary>
   private string username_ = "";
   private string passwordHash_ = "";
+
+  public static pb::MessageParser<UserRequest> Parser { get; } = new pb::MessageParser<UserRequest>(() => new UserRequest());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[2];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public UserRequest Clone() => new UserRequest(this);
+  public string Username { get => username_; set => username_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string PasswordHash { get => passwordHash_; set => passwordHash_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as UserRequest);
+  public bool Equals(UserRequest other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(UserRequest other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -147,6 +203,28 @@ public sealed partial class UserHardwareRequest : pb::IMessage<UserHardwareReque
     hardwareId_ = other.hardwareId_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  private string username_ = "";
+  private string passwordHash_ = "";
+  private string hardwareId_ = "";
+  public static pb::MessageParser<UserHardwareRequest> Parser { get; } = new pb::MessageParser<UserHardwareRequest>(() => new UserHardwareRequest());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[3];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public UserHardwareRequest Clone() => new UserHardwareRequest(this);
+  public string Username { get => username_; set => username_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string PasswordHash { get => passwordHash_; set => passwordHash_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string HardwareId { get => hardwareId_; set => hardwareId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as UserHardwareRequest);
+  public bool Equals(UserHardwareRequest other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(UserHardwareRequest other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -172,6 +250,34 @@ public sealed partial class LicenseRequest : pb::IMessage<LicenseRequest>
     version_ = other.version_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  private string nickname_ = "";
+  private string passwordHash_ = "";
+  private string hardwareId_ = "";
+  private string instanceId_ = "";
+  private string instanceName_ = "";
+  private string version_ = "";
+  public static pb::MessageParser<LicenseRequest> Parser { get; } = new pb::MessageParser<LicenseRequest>(() => new LicenseRequest());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[4];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public LicenseRequest Clone() => new LicenseRequest(this);
+  public string Nickname { get => nickname_; set => nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string PasswordHash { get => passwordHash_; set => passwordHash_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string HardwareId { get => hardwareId_; set => hardwareId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string InstanceId { get => instanceId_; set => instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string InstanceName { get => instanceName_; set => instanceName_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string Version { get => version_; set => version_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as LicenseRequest);
+  public bool Equals(LicenseRequest other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(LicenseRequest other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -196,6 +302,30 @@ public sealed partial class LicenseReply : pb::IMessage<LicenseReply>
     isBanned_ = other.isBanned_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  private global::SwBot.GrpcServer.LoginResult status_ = global::SwBot.GrpcServer.LoginResult.Unspecified;
+  private global::Google.Protobuf.WellKnownTypes.Timestamp dateEndLicence_;
+  private int countOfAvailableInstance_;
+  private bool isBanned_;
+  public static pb::MessageParser<LicenseReply> Parser { get; } = new pb::MessageParser<LicenseReply>(() => new LicenseReply());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[5];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public LicenseReply Clone() => new LicenseReply(this);
+  public global::SwBot.GrpcServer.LoginResult Status { get => status_; set => status_ = value; }
+  public global::Google.Protobuf.WellKnownTypes.Timestamp DateEndLicence { get => dateEndLicence_; set => dateEndLicence_ = value; }
+  public int CountOfAvailableInstance { get => countOfAvailableInstance_; set => countOfAvailableInstance_ = value; }
+  public bool IsBanned { get => isBanned_; set => isBanned_ = value; }
+  public override bool Equals(object other) => Equals(other as LicenseReply);
+  public bool Equals(LicenseReply other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(LicenseReply other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -217,6 +347,26 @@ public sealed partial class CloseInstanceRequest : pb::IMessage<CloseInstanceReq
     instanceId_ = other.instanceId_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  private string nickname_ = "";
+  private string instanceId_ = "";
+  public static pb::MessageParser<CloseInstanceRequest> Parser { get; } = new pb::MessageParser<CloseInstanceRequest>(() => new CloseInstanceRequest());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[6];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public CloseInstanceRequest Clone() => new CloseInstanceRequest(this);
+  public string Nickname { get => nickname_; set => nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public string InstanceId { get => instanceId_; set => instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as CloseInstanceRequest);
+  public bool Equals(CloseInstanceRequest other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(CloseInstanceRequest other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -236,6 +386,24 @@ public sealed partial class GetTokenReply : pb::IMessage<GetTokenReply>
     token_ = other.token_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  private string token_ = "";
+  public static pb::MessageParser<GetTokenReply> Parser { get; } = new pb::MessageParser<GetTokenReply>(() => new GetTokenReply());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[7];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public GetTokenReply Clone() => new GetTokenReply(this);
+  public string Token { get => token_; set => token_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public override bool Equals(object other) => Equals(other as GetTokenReply);
+  public bool Equals(GetTokenReply other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(GetTokenReply other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -256,6 +424,26 @@ public sealed partial class GetUserInfoReply : pb::IMessage<GetUserInfoReply>
     collectRewards_ = other.collectRewards_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  private string availableVersion_ = "";
+  private bool collectRewards_;
+  public static pb::MessageParser<GetUserInfoReply> Parser { get; } = new pb::MessageParser<GetUserInfoReply>(() => new GetUserInfoReply());
+  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[8];
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+  partial void OnConstruction();
+  public GetUserInfoReply Clone() => new GetUserInfoReply(this);
+  public string AvailableVersion { get => availableVersion_; set => availableVersion_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  public bool CollectRewards { get => collectRewards_; set => collectRewards_ = value; }
+  public override bool Equals(object other) => Equals(other as GetUserInfoReply);
+  public bool Equals(GetUserInfoReply other) => MessageCodec.Equal(this, other, _unknownFields, other?._unknownFields);
+  public override int GetHashCode() => MessageCodec.Hash(this, _unknownFields);
+  public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+  public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+  public int CalculateSize() => MessageCodec.Size(this, _unknownFields);
+  public void MergeFrom(GetUserInfoReply other) => MessageCodec.Merge(this, other);
+  public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) => MessageCodec.Write(this, ref output, _unknownFields);
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) => MessageCodec.Read(this, ref input, ref _unknownFields);
 }
 
 #endregion
