@@ -36,9 +36,9 @@ public static class StandInServer
 
     public static void Main(string[] args)
     {
-        for (int i = 1; i < args.Length; i += 2)
+        for (int i = 2; i < args.Length; i += 2)  // --command INSTANCE=TYPE:ARGUMENT
         {
-            string[] command = args[i] == "--command" ? args[i + 1].Split('=', ':') : throw new ArgumentException($"Unknown option {args[i]}");
+            string[] command = args[i].Split('=', ':');
             QueueCommand(command[0], System.Enum.Parse<RemoteCommandType>(command[1], true), int.Parse(command[2]));
         }
         Console.WriteLine($"Stand-in server listening on localhost:{Start(int.Parse(args[0])).Ports.First().BoundPort}");

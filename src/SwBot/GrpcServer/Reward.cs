@@ -34,7 +34,7 @@ public sealed partial class SendGoodRewardRequest : pb::IMessage<SendGoodRewardR
   private pb::ByteString imageData_ = pb::ByteString.Empty;
   private bool isQuiz_;
   public static pb::MessageParser<SendGoodRewardRequest> Parser { get; } = new pb::MessageParser<SendGoodRewardRequest>(() => new SendGoodRewardRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.RewardReflection.Descriptor.MessageTypes[0];
+  public static pbr::MessageDescriptor Descriptor => RewardReflection.Descriptor.MessageTypes[0];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public SendGoodRewardRequest Clone() => new SendGoodRewardRequest(this);
@@ -83,7 +83,7 @@ public sealed partial class RewardInfo : pb::IMessage<RewardInfo>
   private int? rewardType_;
   private int rewardCount_;
   public static pb::MessageParser<RewardInfo> Parser { get; } = new pb::MessageParser<RewardInfo>(() => new RewardInfo());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.RewardReflection.Descriptor.MessageTypes[1];
+  public static pbr::MessageDescriptor Descriptor => RewardReflection.Descriptor.MessageTypes[1];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public RewardInfo Clone() => new RewardInfo(this);
@@ -143,7 +143,7 @@ public sealed partial class CollectRewardRequest : pb::IMessage<CollectRewardReq
   private pb::ByteString imageData_ = pb::ByteString.Empty;
   private bool isRepeatBattle_;
   public static pb::MessageParser<CollectRewardRequest> Parser { get; } = new pb::MessageParser<CollectRewardRequest>(() => new CollectRewardRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.RewardReflection.Descriptor.MessageTypes[2];
+  public static pbr::MessageDescriptor Descriptor => RewardReflection.Descriptor.MessageTypes[2];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public CollectRewardRequest Clone() => new CollectRewardRequest(this);

@@ -69,7 +69,7 @@ public sealed partial class RegisterRequest : pb::IMessage<RegisterRequest>
   private pb::ByteString userInfo_ = pb::ByteString.Empty;
 
   public static pb::MessageParser<RegisterRequest> Parser { get; } = new pb::MessageParser<RegisterRequest>(() => new RegisterRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[0];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[0];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public RegisterRequest Clone() => new RegisterRequest(this);
@@ -119,7 +119,7 @@ public sealed partial class RegisterReply : pb::IMessage<RegisterReply>
   private string nickname_ = "";
 
   public static pb::MessageParser<RegisterReply> Parser { get; } = new pb::MessageParser<RegisterReply>(() => new RegisterReply());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[1];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[1];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public RegisterReply Clone() => new RegisterReply(this);
@@ -166,7 +166,7 @@ public sealed partial class UserRequest : pb::IMessage<UserRequest>
   private string passwordHash_ = "";
 
   public static pb::MessageParser<UserRequest> Parser { get; } = new pb::MessageParser<UserRequest>(() => new UserRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[2];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[2];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public UserRequest Clone() => new UserRequest(this);
@@ -208,7 +208,7 @@ public sealed partial class UserHardwareRequest : pb::IMessage<UserHardwareReque
   private string passwordHash_ = "";
   private string hardwareId_ = "";
   public static pb::MessageParser<UserHardwareRequest> Parser { get; } = new pb::MessageParser<UserHardwareRequest>(() => new UserHardwareRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[3];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[3];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public UserHardwareRequest Clone() => new UserHardwareRequest(this);
@@ -258,7 +258,7 @@ public sealed partial class LicenseRequest : pb::IMessage<LicenseRequest>
   private string instanceName_ = "";
   private string version_ = "";
   public static pb::MessageParser<LicenseRequest> Parser { get; } = new pb::MessageParser<LicenseRequest>(() => new LicenseRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[4];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[4];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public LicenseRequest Clone() => new LicenseRequest(this);
@@ -308,7 +308,7 @@ public sealed partial class LicenseReply : pb::IMessage<LicenseReply>
   private int countOfAvailableInstance_;
   private bool isBanned_;
   public static pb::MessageParser<LicenseReply> Parser { get; } = new pb::MessageParser<LicenseReply>(() => new LicenseReply());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[5];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[5];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public LicenseReply Clone() => new LicenseReply(this);
@@ -351,7 +351,7 @@ public sealed partial class CloseInstanceRequest : pb::IMessage<CloseInstanceReq
   private string nickname_ = "";
   private string instanceId_ = "";
   public static pb::MessageParser<CloseInstanceRequest> Parser { get; } = new pb::MessageParser<CloseInstanceRequest>(() => new CloseInstanceRequest());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[6];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[6];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public CloseInstanceRequest Clone() => new CloseInstanceRequest(this);
@@ -389,7 +389,7 @@ public sealed partial class GetTokenReply : pb::IMessage<GetTokenReply>
 
   private string token_ = "";
   public static pb::MessageParser<GetTokenReply> Parser { get; } = new pb::MessageParser<GetTokenReply>(() => new GetTokenReply());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[7];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[7];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public GetTokenReply Clone() => new GetTokenReply(this);
@@ -428,7 +428,7 @@ public sealed partial class GetUserInfoReply : pb::IMessage<GetUserInfoReply>
   private string availableVersion_ = "";
   private bool collectRewards_;
   public static pb::MessageParser<GetUserInfoReply> Parser { get; } = new pb::MessageParser<GetUserInfoReply>(() => new GetUserInfoReply());
-  public static pbr::MessageDescriptor Descriptor => global::SwBot.GrpcServer.UserReflection.Descriptor.MessageTypes[8];
+  public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[8];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
   partial void OnConstruction();
   public GetUserInfoReply Clone() => new GetUserInfoReply(this);
