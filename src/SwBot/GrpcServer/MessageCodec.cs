@@ -1,10 +1,10 @@
 /*
  * Writes, sizes, reads and compares the hand-completed messages of User.cs and Reward.cs from their
- * descriptors, so each message delegates here instead of carrying per-field code; merging one message into
- * another reads the other's bytes, which gives protobuf's merge rules. Fields go in
+ * descriptors, so each message delegates here instead of carrying per-field code. Fields go in
  * field-number order; an implicit-presence field is skipped at its default, an optional or message
  * field when it is absent. Enums travel as numbers. Fields read with a number or wire type the
  * message does not know are kept in the message's own unknown field set and written out again.
+ * Merging one message into another reads the other's bytes, which gives protobuf's merge rules.
  */
 using System;
 using System.Collections.Generic;

@@ -33,6 +33,7 @@ public sealed partial class SendGoodRewardRequest : pb::IMessage<SendGoodRewardR
   private string passwordHash_ = "";
   private pb::ByteString imageData_ = pb::ByteString.Empty;
   private bool isQuiz_;
+
   public static pb::MessageParser<SendGoodRewardRequest> Parser { get; } = new pb::MessageParser<SendGoodRewardRequest>(() => new SendGoodRewardRequest());
   public static pbr::MessageDescriptor Descriptor => RewardReflection.Descriptor.MessageTypes[0];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -82,6 +83,7 @@ public sealed partial class RewardInfo : pb::IMessage<RewardInfo>
   private int? result_;
   private int? rewardType_;
   private int rewardCount_;
+
   public static pb::MessageParser<RewardInfo> Parser { get; } = new pb::MessageParser<RewardInfo>(() => new RewardInfo());
   public static pbr::MessageDescriptor Descriptor => RewardReflection.Descriptor.MessageTypes[1];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -142,6 +144,7 @@ public sealed partial class CollectRewardRequest : pb::IMessage<CollectRewardReq
   private global::SwBot.GrpcServer.RewardInfo reward_;
   private pb::ByteString imageData_ = pb::ByteString.Empty;
   private bool isRepeatBattle_;
+
   public static pb::MessageParser<CollectRewardRequest> Parser { get; } = new pb::MessageParser<CollectRewardRequest>(() => new CollectRewardRequest());
   public static pbr::MessageDescriptor Descriptor => RewardReflection.Descriptor.MessageTypes[2];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;

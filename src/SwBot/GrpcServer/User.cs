@@ -207,6 +207,7 @@ public sealed partial class UserHardwareRequest : pb::IMessage<UserHardwareReque
   private string username_ = "";
   private string passwordHash_ = "";
   private string hardwareId_ = "";
+
   public static pb::MessageParser<UserHardwareRequest> Parser { get; } = new pb::MessageParser<UserHardwareRequest>(() => new UserHardwareRequest());
   public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[3];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -257,6 +258,7 @@ public sealed partial class LicenseRequest : pb::IMessage<LicenseRequest>
   private string instanceId_ = "";
   private string instanceName_ = "";
   private string version_ = "";
+
   public static pb::MessageParser<LicenseRequest> Parser { get; } = new pb::MessageParser<LicenseRequest>(() => new LicenseRequest());
   public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[4];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -307,6 +309,7 @@ public sealed partial class LicenseReply : pb::IMessage<LicenseReply>
   private global::Google.Protobuf.WellKnownTypes.Timestamp dateEndLicence_;
   private int countOfAvailableInstance_;
   private bool isBanned_;
+
   public static pb::MessageParser<LicenseReply> Parser { get; } = new pb::MessageParser<LicenseReply>(() => new LicenseReply());
   public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[5];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -350,6 +353,7 @@ public sealed partial class CloseInstanceRequest : pb::IMessage<CloseInstanceReq
 
   private string nickname_ = "";
   private string instanceId_ = "";
+
   public static pb::MessageParser<CloseInstanceRequest> Parser { get; } = new pb::MessageParser<CloseInstanceRequest>(() => new CloseInstanceRequest());
   public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[6];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -388,6 +392,7 @@ public sealed partial class GetTokenReply : pb::IMessage<GetTokenReply>
   }
 
   private string token_ = "";
+
   public static pb::MessageParser<GetTokenReply> Parser { get; } = new pb::MessageParser<GetTokenReply>(() => new GetTokenReply());
   public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[7];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
@@ -427,6 +432,7 @@ public sealed partial class GetUserInfoReply : pb::IMessage<GetUserInfoReply>
 
   private string availableVersion_ = "";
   private bool collectRewards_;
+
   public static pb::MessageParser<GetUserInfoReply> Parser { get; } = new pb::MessageParser<GetUserInfoReply>(() => new GetUserInfoReply());
   public static pbr::MessageDescriptor Descriptor => UserReflection.Descriptor.MessageTypes[8];
   pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
