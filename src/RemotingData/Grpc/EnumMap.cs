@@ -4,7 +4,7 @@
  * code and a discard arm last.
  */
 using SwBot.Model.Enums;
-using GrpcEnums = SwBot.GrpcServer;
+using GrpcServer = SwBot.GrpcServer;
 
 namespace RemotingData.Grpc;
 
@@ -16,14 +16,14 @@ internal static class EnumMap
     /// Any code not listed here, including one the server adds later, maps to
     /// WrongPasswordOrNickname, so callers see a failed login rather than a success.
     /// </summary>
-    public static LoginResult ToLoginResult(GrpcEnums.LoginResult status) => status switch
+    public static LoginResult ToLoginResult(GrpcServer.LoginResult status) => status switch
     {
-        GrpcEnums.LoginResult.Success                    => LoginResult.Success,
-        GrpcEnums.LoginResult.WrongPasswordOrNickname    => LoginResult.WrongPasswordOrNickname,
-        GrpcEnums.LoginResult.WrongHardwareId            => LoginResult.WrongHardwareId,
-        GrpcEnums.LoginResult.ExpiredLicense             => LoginResult.ExpiredLicense,
-        GrpcEnums.LoginResult.AlreadyMaxInstanceOpened   => LoginResult.AlreadyMaxInstanceOpened,
-        GrpcEnums.LoginResult.SwBotManagerAlreadyOpened  => LoginResult.SwBotManagerAlreadyOpened,
+        GrpcServer.LoginResult.Success                    => LoginResult.Success,
+        GrpcServer.LoginResult.WrongPasswordOrNickname    => LoginResult.WrongPasswordOrNickname,
+        GrpcServer.LoginResult.WrongHardwareId            => LoginResult.WrongHardwareId,
+        GrpcServer.LoginResult.ExpiredLicense             => LoginResult.ExpiredLicense,
+        GrpcServer.LoginResult.AlreadyMaxInstanceOpened   => LoginResult.AlreadyMaxInstanceOpened,
+        GrpcServer.LoginResult.SwBotManagerAlreadyOpened  => LoginResult.SwBotManagerAlreadyOpened,
         _                                                => LoginResult.WrongPasswordOrNickname,
     };
 
@@ -31,11 +31,11 @@ internal static class EnumMap
     /// Unlisted codes fall back to NicknameAlreadyRegistered, which callers read as a failed
     /// registration.
     /// </summary>
-    public static NewUserResult ToNewUserResult(GrpcEnums.NewUserResult result) => result switch
+    public static NewUserResult ToNewUserResult(GrpcServer.NewUserResult result) => result switch
     {
-        GrpcEnums.NewUserResult.Success                 => NewUserResult.Success,
-        GrpcEnums.NewUserResult.NicknameAlreadyRegistered => NewUserResult.NicknameAlreadyRegistered,
-        GrpcEnums.NewUserResult.TryCreateSecondAccount  => NewUserResult.TryCreateSecondAccount,
+        GrpcServer.NewUserResult.Success                 => NewUserResult.Success,
+        GrpcServer.NewUserResult.NicknameAlreadyRegistered => NewUserResult.NicknameAlreadyRegistered,
+        GrpcServer.NewUserResult.TryCreateSecondAccount  => NewUserResult.TryCreateSecondAccount,
         _                                               => NewUserResult.NicknameAlreadyRegistered,
     };
 }

@@ -11,13 +11,13 @@ using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using SwBot.Model;
 using SwBot.Model.Enums;
-using GrpcEnums = SwBot.GrpcServer;
+using GrpcServer = SwBot.GrpcServer;
 
 namespace RemotingData.Grpc;
 
 public class GrpcCommunicationClient : ICommunication
 {
-    private readonly GrpcEnums.CommunicationService.CommunicationServiceClient _client;
+    private readonly GrpcServer.CommunicationService.CommunicationServiceClient _client;
     /// <summary>
     /// Invoked on every request rather than once at construction, so a token obtained or refreshed
     /// later is still picked up.
@@ -26,18 +26,18 @@ public class GrpcCommunicationClient : ICommunication
 
     public GrpcCommunicationClient(Channel channel, Func<string> tokenProvider)
     {
-        _client        = new GrpcEnums.CommunicationService.CommunicationServiceClient(channel);
+        _client        = new GrpcServer.CommunicationService.CommunicationServiceClient(channel);
         _tokenProvider = tokenProvider;
     }
 
-    public bool CheckUserInfo(CUserInfo userInfo) => _client.CheckUserInfo(new GrpcEnums.CheckUserInfoRequest
+    public bool CheckUserInfo(CUserInfo userInfo) => _client.CheckUserInfo(new GrpcServer.CheckUserInfoRequest
     {
         Nickname    = userInfo.Username ?? string.Empty,
         Screenshot  = ByteString.CopyFrom(userInfo.Stream ?? new byte[0])
     }).Value;
 
     public void SendMessageToUser(string token, string message, bool isDisableNotification) =>
-        _client.SendMessageToUser(new GrpcEnums.SendMessageRequest
+        _client.SendMessageToUser(new GrpcServer.SendMessageRequest
         {
             Token               = token ?? string.Empty,
             Message             = message ?? string.Empty,
@@ -53,7 +53,7 @@ public class GrpcCommunicationClient : ICommunication
     public byte[] GetRemoteCommandFromServer(byte[] content)
     {
         CUser user = CBinarySerializer.Deserialize<CUser>(content);
-        GrpcEnums.RemoteCommandReply reply = _client.GetRemoteCommand(new GrpcEnums.RemoteCommandRequest
+        GrpcServer.RemoteCommandReply reply = _client.GetRemoteCommand(new GrpcServer.RemoteCommandRequest
         {
             Token        = _tokenProvider() ?? string.Empty,
             InstanceName = user.InstanceName ?? string.Empty
@@ -68,7 +68,7 @@ public class GrpcCommunicationClient : ICommunication
     }
 
     public void SendScreenToUser(byte[] userSpec, byte[] stream, string caption) =>
-        _client.SendScreenToUser(new GrpcEnums.SendScreenRequest
+        _client.SendScreenToUser(new GrpcServer.SendScreenRequest
         {
             Token       = _tokenProvider() ?? string.Empty,
             ImageData   = ByteString.CopyFrom(stream ?? new byte[0]),

@@ -7,17 +7,17 @@
 using Google.Protobuf;
 using Grpc.Core;
 using SwBot.Model;
-using GrpcEnums = SwBot.GrpcServer;
+using GrpcServer = SwBot.GrpcServer;
 
 namespace RemotingData.Grpc;
 
 public class GrpcRewardClient : IReward
 {
-    private readonly GrpcEnums.RewardService.RewardServiceClient _client;
+    private readonly GrpcServer.RewardService.RewardServiceClient _client;
 
-    public GrpcRewardClient(Channel channel) => _client = new GrpcEnums.RewardService.RewardServiceClient(channel);
+    public GrpcRewardClient(Channel channel) => _client = new GrpcServer.RewardService.RewardServiceClient(channel);
 
-    public bool SendGoodReward(User user, byte[] stream, bool isQuiz) => _client.SendGoodReward(new GrpcEnums.SendGoodRewardRequest
+    public bool SendGoodReward(User user, byte[] stream, bool isQuiz) => _client.SendGoodReward(new GrpcServer.SendGoodRewardRequest
     {
         Username    = user.Nickname,
         PasswordHash = user.PasswordHash,
@@ -28,7 +28,7 @@ public class GrpcRewardClient : IReward
     public void CollectReward(byte[] userSpec, SwBot.Model.Reward reward, byte[] stream, bool isRepeatBattle)
     {
         CUser user = CBinarySerializer.Deserialize<CUser>(userSpec);
-        var info = new GrpcEnums.RewardInfo { RewardCount = reward.RewardCount };
+        var info = new GrpcServer.RewardInfo { RewardCount = reward.RewardCount };
         // Each optional field is copied as an int cast of its enum only when it has a value.
         // Fields left unset stay at the protobuf default of 0.
         if (reward.TypeOfFarm.HasValue)  info.TypeOfFarm = (int)reward.TypeOfFarm.Value;
@@ -37,7 +37,7 @@ public class GrpcRewardClient : IReward
         if (reward.Stage.HasValue)       info.Stage       = (int)reward.Stage.Value;
         if (reward.Result.HasValue)      info.Result      = (int)reward.Result.Value;
         if (reward.RewardType.HasValue)  info.RewardType  = (int)reward.RewardType.Value;
-        _client.CollectReward(new GrpcEnums.CollectRewardRequest
+        _client.CollectReward(new GrpcServer.CollectRewardRequest
         {
             Nickname    = user.Nickname,
             InstanceId  = user.InstanceId.ToString(),

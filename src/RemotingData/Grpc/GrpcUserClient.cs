@@ -8,17 +8,17 @@ using Google.Protobuf;
 using Grpc.Core;
 using SwBot.Model;
 using SwBot.Model.Enums;
-using GrpcEnums = SwBot.GrpcServer;
+using GrpcServer = SwBot.GrpcServer;
 
 namespace RemotingData.Grpc;
 
 public class GrpcUserClient : IUser
 {
-    private readonly GrpcEnums.UserService.UserServiceClient _client;
+    private readonly GrpcServer.UserService.UserServiceClient _client;
 
-    public GrpcUserClient(Channel channel) => _client = new GrpcEnums.UserService.UserServiceClient(channel);
+    public GrpcUserClient(Channel channel) => _client = new GrpcServer.UserService.UserServiceClient(channel);
 
-    public NewUserResult RegisterNewUser(User user, byte[] userInfo) => EnumMap.ToNewUserResult(_client.RegisterNewUser(new GrpcEnums.RegisterRequest
+    public NewUserResult RegisterNewUser(User user, byte[] userInfo) => EnumMap.ToNewUserResult(_client.RegisterNewUser(new GrpcServer.RegisterRequest
     {
         Nickname    = user.Nickname,
         PasswordHash = user.PasswordHash,
@@ -26,7 +26,7 @@ public class GrpcUserClient : IUser
         UserInfo    = ByteString.CopyFrom(userInfo ?? new byte[0])
     }).Result);
 
-    public string GetTokenForTelegram(User user) => _client.GetTokenForTelegram(new GrpcEnums.UserHardwareRequest
+    public string GetTokenForTelegram(User user) => _client.GetTokenForTelegram(new GrpcServer.UserHardwareRequest
     {
         Username    = user.Nickname,
         PasswordHash = user.PasswordHash,
@@ -35,7 +35,7 @@ public class GrpcUserClient : IUser
 
     public (string AvailableVersion, bool CollectRewards) GetUserInfo(User user)
     {
-        GrpcEnums.GetUserInfoReply reply = _client.GetUserInfo(new GrpcEnums.UserRequest
+        GrpcServer.GetUserInfoReply reply = _client.GetUserInfo(new GrpcServer.UserRequest
         {
             Username    = user.Nickname,
             PasswordHash = user.PasswordHash
@@ -46,7 +46,7 @@ public class GrpcUserClient : IUser
     public (LoginResult Status, DateTime? DateEndLicence, int CountOfAvailableInstance, bool IsBanned) GetLicense(User user, byte[] userSpec, string version)
     {
         CUser instance = CBinarySerializer.Deserialize<CUser>(userSpec);
-        GrpcEnums.LicenseReply reply = _client.GetLicense(new GrpcEnums.LicenseRequest
+        GrpcServer.LicenseReply reply = _client.GetLicense(new GrpcServer.LicenseRequest
         {
             Nickname    = user.Nickname,
             PasswordHash = user.PasswordHash,
@@ -61,7 +61,7 @@ public class GrpcUserClient : IUser
     public void CloseInstance(byte[] userSpec)
     {
         CUser user = CBinarySerializer.Deserialize<CUser>(userSpec);
-        _client.CloseInstance(new GrpcEnums.CloseInstanceRequest
+        _client.CloseInstance(new GrpcServer.CloseInstanceRequest
         {
             Nickname    = user.Nickname,
             InstanceId  = user.InstanceId.ToString()
